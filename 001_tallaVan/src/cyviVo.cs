@@ -134,10 +134,10 @@ namespace tallaVan
             if (height < 60) height = 60;
             frmmsg.button1.Top = frmmsg.richTextBox.Top + height + 10;
             frmmsg.button2.Top = frmmsg.button1.Top;
-            // The checkbox sits below the buttons, and the form height is computed from the button
-            // row only.
+            // The checkbox sits below the buttons, and the client height takes in its row when it is
+            // shown.
             frmmsg.checkBox1.Top = frmmsg.button1.Top + 30;
-            frmmsg.Height = frmmsg.button2.Top + frmmsg.button1.Height + 6;
+            frmmsg.ClientSize = new Size(frmmsg.ClientSize.Width, (showCheckBox ? frmmsg.checkBox1.Bottom : frmmsg.button2.Top + frmmsg.button1.Height) + 6);
 
             // Vertically centres the icon on the text box's actual height, and never places it
             // above 12 pixels from the top.
@@ -160,7 +160,7 @@ namespace tallaVan
             //Breite der Form berechnen
             int x = frmmsg.richTextBox.Left + s.Width + 40;
             if (x < 200) x = 200;
-            frmmsg.Width = x;
+            frmmsg.ClientSize = new Size(x, frmmsg.ClientSize.Height);
             // Buttons are right-aligned with 6-pixel gaps, and button1 is placed left of button2
             // even when it is hidden.
             frmmsg.button2.Left = x - frmmsg.button2.Width - 6;

@@ -14,13 +14,13 @@ namespace obvirex
         public string Filename;
         public string Folder;
 
-        public mirabex_tools_space.RootKeys RootKey;
+        public obdavik.TRootKey RootKey;
         public string Key;
         public string Value;
         public bool DeleteKey;
         public bool DeleteValue;
 
-        public mirabex_tools_space.RootKeys Delete_Root;
+        public obdavik.TRootKey Delete_Root;
         public string Delete_Key;
         public string Delete_Value;
 

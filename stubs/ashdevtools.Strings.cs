@@ -1,0 +1,5 @@
+// Stand-in for the maker's own tools library, which can't be had here. 003_obdavik/src/fenrolin.cs
+// imports this namespace and calls nothing from it, so the namespace is all that is declared.
+namespace ashdevtools.Strings
+{
+}
