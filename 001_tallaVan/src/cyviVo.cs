@@ -147,6 +147,7 @@ namespace tallaVan
 
             //Breite der Richtextbox berechnen
             string Text = HTMLText.Replace("<br>", "\n");
+            Text = Text.Replace("</br>", "");
             Text = Text.Replace("<b>", "");
             Text = Text.Replace("</b>", "");
             Text = Text.Replace("<i>", "");
@@ -155,6 +156,7 @@ namespace tallaVan
             Text = Text.Replace("</u>", "");
             Font f = new Font("Tahoma", 8.0f);
             Size s = TextRenderer.MeasureText(Text, f);
+            f.Dispose();
             frmmsg.richTextBox.Width = s.Width + 20;
 
             //Breite der Form berechnen
@@ -172,7 +174,9 @@ namespace tallaVan
             frmmsg.ShowDialog();
             // Read after ShowDialog returns, so it holds the user's final checkbox state.
             check = frmmsg.checkBox1.Checked;
-            return frmmsg.DialogResult;
+            DialogResult result = frmmsg.DialogResult;
+            frmmsg.Dispose();
+            return result;
         }
     }
 }
