@@ -66,9 +66,9 @@ namespace obdavik
         /// <summary>
         /// Powers of two so values can be combined in TDBEntry.OS.
         /// </summary>
-        Win2000 = (int)1,
-        WinXP = (int)2,
-        WinVista = (int)4
+        Win2000 = 1,
+        WinXP = 2,
+        WinVista = 4
     }
     #endregion
     #region TRootKey Enum
